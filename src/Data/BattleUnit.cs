@@ -1,0 +1,4 @@
+namespace Shogun_Wars.Data {
+    public class BattleUnit {
+    }
+}
